@@ -52,5 +52,11 @@ namespace TeeChart
         [SpecialName]
         [DispId(313)]
         public virtual extern void set_RowHeights([In] int Index, [In] int Value);
+
+        public virtual extern event IChartGridEvents_OnClickEventHandler OnClick;
+        public virtual extern event IChartGridEvents_OnChangeColorEventHandler OnChangeColor;
+        public virtual extern event IChartGridEvents_OnEditingCellEventHandler OnEditingCell;
+        public virtual extern event IChartGridEvents_OnSetEditTextEventHandler OnSetEditText;
+        public virtual extern event IChartGridEvents_OnTopLeftChangedEventHandler OnTopLeftChanged;
     }
 }

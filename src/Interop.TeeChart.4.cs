@@ -4,7 +4,7 @@ namespace TeeChart
     /// Gives each managed handler its own COM sink. Connecting to the grid's connection point
     /// happens lazily on the first add and is released when the last sink is removed.
     /// </summary>
-    internal sealed class IChartGridEvents_EventProvider :
+    internal sealed partial class IChartGridEvents_EventProvider :
         TeeChart.IChartGridEvents_Event,
         System.IDisposable
     {

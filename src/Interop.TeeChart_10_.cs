@@ -44,4 +44,16 @@ public class TeeListBoxClass : ITeeListBox, TeeListBox, ITeeListBoxEvents_Event
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(307)]
   public virtual extern void Repaint();
+
+  public virtual extern event ITeeListBoxEvents_OnDblClickSeriesEventHandler OnDblClickSeries;
+  public virtual extern event ITeeListBoxEvents_OnClickEventHandler OnClick;
+  public virtual extern event ITeeListBoxEvents_OnChangeActiveEventHandler OnChangeActive;
+  public virtual extern event ITeeListBoxEvents_OnMouseUpEventHandler OnMouseUp;
+  public virtual extern event ITeeListBoxEvents_OnMouseDownEventHandler OnMouseDown;
+  public virtual extern event ITeeListBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+  public virtual extern event ITeeListBoxEvents_OnChangeColorEventHandler OnChangeColor;
+  public virtual extern event ITeeListBoxEvents_OnChangeOrderEventHandler OnChangeOrder;
+  public virtual extern event ITeeListBoxEvents_OnOtherItemsChangeEventHandler OnOtherItemsChange;
+  public virtual extern event ITeeListBoxEvents_OnRefreshEventHandler OnRefresh;
+  public virtual extern event ITeeListBoxEvents_OnRemovedSeriesEventHandler OnRemovedSeries;
 }

@@ -24,4 +24,6 @@ public class TeeCommanderClass : ITeeCommander, TeeCommander, ITeeCommanderEvent
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(317)]
   public virtual extern void RepositionControls();
+
+  public virtual extern event ITeeCommanderEvents_OnEditedChartEventHandler OnEditedChart;
 }

@@ -4,19 +4,12 @@ namespace TeeChart
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch interface for the page navigator control. It declares no members here, so calls
-    /// made through this type reach no method; the methods exist only on the coclass below.
+    /// Coclass interface for the page navigator control: it carries the GUID of its default
+    /// interface IChartPageNavigator, and CoClass lets "new ChartPageNavigator()" create the COM
+    /// object registered under the CLSID of ChartPageNavigatorClass.
     /// </summary>
-    [ComImport, Guid("AEB28AD3-3324-4E39-9473-481C5541C791"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface ChartPageNavigator
-    {
-    }
-    /// <summary>
-    /// Shares its GUID with ChartPageNavigatorClass. The CoClass attribute lets "new
-    /// IChartPageNavigator()" create the COM object registered under that CLSID.
-    /// </summary>
-    [ComImport, CoClass(typeof(ChartPageNavigatorClass)), Guid("AEB28AD6-3324-4E39-9473-481C5541C791")]
-    public interface IChartPageNavigator : ChartPageNavigator
+    [ComImport, CoClass(typeof(ChartPageNavigatorClass)), Guid("299B2FE0-FD5C-4227-9BAE-2D1F38E6F16F")]
+    public interface ChartPageNavigator : IChartPageNavigator
     {
     }
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("AEB28AD6-3324-4E39-9473-481C5541C791"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
@@ -38,15 +31,11 @@ namespace TeeChart
         public virtual extern void EnableButtons();
     }
     /// <summary>
-    /// Creatable alias for the cross-tab source. Its GUID must stay equal to the
-    /// CrossTabSourceClass GUID, or CoClass activation will target a different CLSID.
+    /// Creatable coclass interface for the cross-tab source, with the GUID of its default
+    /// interface ICrossTabSource; CoClass activation targets the CLSID of CrossTabSourceClass.
     /// </summary>
-    [ComImport, CoClass(typeof(CrossTabSourceClass)), Guid("11A3FB6D-0915-4BE0-941D-6477FE8C3900")]
-    public interface ICrossTabSource : CrossTabSource
-    {
-    }
-    [ComImport, Guid("11A3FB61-0915-4BE0-941D-6477FE8C3900"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface CrossTabSource
+    [ComImport, CoClass(typeof(CrossTabSourceClass)), Guid("D6391A2F-3776-4C7B-8997-2BE5590791C5")]
+    public interface CrossTabSource : ICrossTabSource
     {
     }
     /// <summary>
