@@ -50,8 +50,8 @@ namespace TeeChart.Tests
         {
             var t = type.IsByRef ? type.GetElementType() : type;
             if (t == typeof(string)) return "text" + position;
-            if (t == typeof(int) || t == typeof(double) || t == typeof(uint) || t == typeof(short) || t.IsEnum)
-                return Convert.ChangeType(position + 1, t.IsEnum ? Enum.GetUnderlyingType(t) : t) is var v && t.IsEnum ? Enum.ToObject(t, v) : v;
+            if (t.IsEnum) return Enum.ToObject(t, position + 1);
+            if (t == typeof(int) || t == typeof(double) || t == typeof(uint)) return Convert.ChangeType(position + 1, t);
             return t.IsValueType ? Activator.CreateInstance(t) : null;
         }
     }
