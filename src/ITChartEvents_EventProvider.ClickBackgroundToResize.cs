@@ -25,13 +25,13 @@ namespace TeeChart
 			// Tracks whether Monitor.Enter actually took the lock, so the finally block calls
 			// Monitor.Exit only for a lock this call holds; the C# lock statement uses the same
 			// pattern.
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
 				// Every add and remove method locks this same instance, so two subscriptions never
 				// change the helper list or the connection point at once; other code that locks on
 				// the provider object waits on the same monitor.
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The list is set to null below once the last helper has been removed, and a
 				// remove in that state does nothing.
 				if (m_aEventSinkHelpers != null)
@@ -94,7 +94,7 @@ namespace TeeChart
 			{
 				// Runs on every exit path, including the early return and any exception from
 				// Unadvise or ReleaseComObject, so the monitor is never left held.
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -105,10 +105,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnClickLegend(ITChartEvents_OnClickLegendEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The connection point is null after the last remove released it. Init must leave
 				// both m_ConnectionPoint and m_aEventSinkHelpers non-null, because the lines below
 				// use both without further checks.
@@ -143,7 +143,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -153,10 +153,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnClickLegend(ITChartEvents_OnClickLegendEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -190,7 +190,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -200,10 +200,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -223,7 +223,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -234,10 +234,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -268,7 +268,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -278,10 +278,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnDblClick(ITChartEvents_OnDblClickEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -301,7 +301,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -311,10 +311,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnDblClick(ITChartEvents_OnDblClickEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -348,7 +348,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -359,10 +359,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnDragDrop(ITChartEvents_OnDragDropEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -380,7 +380,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -391,10 +391,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnDragDrop(ITChartEvents_OnDragDropEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -425,7 +425,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -435,10 +435,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnDragOver(ITChartEvents_OnDragOverEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -456,7 +456,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -467,10 +467,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnDragOver(ITChartEvents_OnDragOverEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -501,7 +501,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -510,10 +510,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnEndDrag(ITChartEvents_OnEndDragEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -531,7 +531,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -542,10 +542,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnEndDrag(ITChartEvents_OnEndDragEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -576,7 +576,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -585,10 +585,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnEnter(ITChartEvents_OnEnterEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -606,7 +606,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -616,10 +616,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnEnter(ITChartEvents_OnEnterEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -650,7 +650,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -659,10 +659,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnExit(ITChartEvents_OnExitEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -680,7 +680,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -690,10 +690,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnExit(ITChartEvents_OnExitEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -724,7 +724,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -734,10 +734,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -755,7 +755,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -765,10 +765,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -799,7 +799,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -808,10 +808,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -829,7 +829,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -839,10 +839,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -873,7 +873,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -883,10 +883,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -904,7 +904,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -913,10 +913,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -947,7 +947,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -957,10 +957,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnMouseDown(ITChartEvents_OnMouseDownEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -978,7 +978,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -988,10 +988,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnMouseDown(ITChartEvents_OnMouseDownEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -1022,7 +1022,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1032,10 +1032,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -1053,7 +1053,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1063,10 +1063,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -1097,7 +1097,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1107,10 +1107,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnMouseUp(ITChartEvents_OnMouseUpEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -1128,7 +1128,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1137,10 +1137,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnMouseUp(ITChartEvents_OnMouseUpEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -1171,7 +1171,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1180,10 +1180,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnPageChange(ITChartEvents_OnPageChangeEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -1201,7 +1201,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1211,10 +1211,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnPageChange(ITChartEvents_OnPageChangeEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -1245,7 +1245,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1254,10 +1254,10 @@ namespace TeeChart
 		/// </summary>
 		public void  add_OnResize(ITChartEvents_OnResizeEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
@@ -1275,7 +1275,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 		
@@ -1286,10 +1286,10 @@ namespace TeeChart
 		/// </summary>
 		public void  remove_OnResize(ITChartEvents_OnResizeEventHandler a)
 		{
-			bool slsLockTaken = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref slsLockTaken);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
 					int celt;
@@ -1323,7 +1323,7 @@ namespace TeeChart
 			}
 			finally
 			{
-				if (slsLockTaken) System.Threading.Monitor.Exit(this);
+				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
 		}
 	}
