@@ -52,13 +52,11 @@ namespace TeeChart
 						// null and are skipped.
 						if (helper.m_OnClickBackgroundDelegate != null && helper.m_OnClickBackgroundDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
 							// The helper leaves the list before its Unadvise call. If Unadvise
 							// throws, the exception passes through the finally block with the
 							// helper already gone from the list and the emptiness check below not
 							// run.
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							// The cookie is the one Advise returned when this helper was
 							// registered, and it identifies exactly this sink on the connection
 							// point.
@@ -71,12 +69,10 @@ namespace TeeChart
 							// stays in use.
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
 								// Drops this wrapper's reference to the COM connection point; the
 								// field is cleared next so nothing in this class touches the
 								// released wrapper again.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								// Clearing both fields returns the provider to the state the add
 								// methods test for: the next add sees a null connection point and
 								// calls Init before advising.
@@ -170,16 +166,12 @@ namespace TeeChart
 						// empties the list and releases it.
 						if (helper.m_OnClickLegendDelegate != null && helper.m_OnClickLegendDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -248,16 +240,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnClickSeriesDelegate != null && helper.m_OnClickSeriesDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -325,9 +313,7 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnDblClickDelegate != null && helper.m_OnDblClickDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							// celt is the number of helpers left after this removal. For example,
 							// 3 helpers before the call leave 2 here, so the connection point is
@@ -335,9 +321,7 @@ namespace TeeChart
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -405,16 +389,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnDragDropDelegate != null && helper.m_OnDragDropDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -481,16 +461,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnDragOverDelegate != null && helper.m_OnDragOverDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -556,16 +532,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnEndDragDelegate != null && helper.m_OnEndDragDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -630,16 +602,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnEnterDelegate != null && helper.m_OnEnterDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -704,16 +672,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnExitDelegate != null && helper.m_OnExitDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -779,16 +743,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnGetAxisLabelDelegate != null && helper.m_OnGetAxisLabelDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -853,16 +813,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnGetLegendRectDelegate != null && helper.m_OnGetLegendRectDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -927,16 +883,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnGetNextAxisLabelDelegate != null && helper.m_OnGetNextAxisLabelDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -1002,16 +954,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnMouseDownDelegate != null && helper.m_OnMouseDownDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -1077,16 +1025,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnMouseMoveDelegate != null && helper.m_OnMouseMoveDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -1151,16 +1095,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnMouseUpDelegate != null && helper.m_OnMouseUpDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -1225,16 +1165,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnPageChangeDelegate != null && helper.m_OnPageChangeDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -1300,16 +1236,12 @@ namespace TeeChart
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
 						if (helper.m_OnResizeDelegate != null && helper.m_OnResizeDelegate.Equals(a))
 						{
-							object tempObject;
-							tempObject = enumerator.Current;
-							m_aEventSinkHelpers.Remove(tempObject);
+							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							celt = m_aEventSinkHelpers.Count;
 							if (celt <= 0)
 							{
-								object tempObject2;
-								tempObject2 = m_ConnectionPoint;
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(tempObject2);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								// Nulling the list as well as the connection point is what sends a
 								// later remove, of any event, to the null-list test instead of to
