@@ -21,7 +21,7 @@ namespace TeeChart
             // container does not support this interface the call raises an interop exception and
             // no fields change.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // The helper list is created only here, so every add_ method must call Init before
             // touching it.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

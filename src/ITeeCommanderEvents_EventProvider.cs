@@ -31,7 +31,7 @@ namespace TeeChart
             // null before the call fills it.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp=null;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // The helper list is created together with the connection point, so both are either
             // set or null at the same time; remove_ methods test the list for null to detect the
             // released state.

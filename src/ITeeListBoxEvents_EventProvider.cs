@@ -29,7 +29,7 @@ namespace TeeChart
             // null before the call fills it.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // All event kinds share this one list and one connection point. A sink holds the
             // delegate for only the event it was added for.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

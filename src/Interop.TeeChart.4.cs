@@ -22,7 +22,7 @@ namespace TeeChart
             // this interface, no connection point is returned.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
