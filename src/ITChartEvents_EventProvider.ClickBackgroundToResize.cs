@@ -16,11 +16,11 @@ namespace TeeChart
 		
 		/// <summary>
 		/// Undoes one OnClickBackground subscription. It walks the helper list under the lock,
-		/// takes the first helper whose background-click delegate equals a, removes it from the
+		/// takes the first helper whose background-click delegate equals handler, removes it from the
 		/// list and unadvises it with its stored cookie. When nothing matches, or no helpers are
 		/// held, the method returns without any change.
 		/// </summary>
-		public void  remove_OnClickBackground(ITChartEvents_OnClickBackgroundEventHandler a)
+		public void  remove_OnClickBackground(ITChartEvents_OnClickBackgroundEventHandler handler)
 		{
 			// Tracks whether Monitor.Enter actually took the lock, so the finally block calls
 			// Monitor.Exit only for a lock this call holds; the C# lock statement uses the same
@@ -50,7 +50,7 @@ namespace TeeChart
 						// first match is removed: a handler added twice sits in two helpers and
 						// needs two remove calls. Helpers made for other events leave this field
 						// null and are skipped.
-						if (helper.m_OnClickBackgroundDelegate != null && helper.m_OnClickBackgroundDelegate.Equals(a))
+						if (helper.m_OnClickBackgroundDelegate != null && helper.m_OnClickBackgroundDelegate.Equals(handler))
 						{
 							// The helper leaves the list before its Unadvise call. If Unadvise
 							// throws, the exception passes through the finally block with the
@@ -95,11 +95,11 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnClickLegend by giving it its own sink. Every call advises a fresh
+		/// Subscribes handler to OnClickLegend by giving it its own sink. Every call advises a fresh
 		/// helper, so n calls with the same delegate make n connections and n list entries, each
 		/// needing its own remove call.
 		/// </summary>
-		public void  add_OnClickLegend(ITChartEvents_OnClickLegendEventHandler a)
+		public void  add_OnClickLegend(ITChartEvents_OnClickLegendEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -128,10 +128,10 @@ namespace TeeChart
 				// only through the list entry.
 				helper.m_dwCookie = dwCookie;
 				// The delegate is stored after Advise returns, so for that short span the sink is
-				// registered with this field still null. A null a is stored as is; the remove
+				// registered with this field still null. A null handler is stored as is; the remove
 				// method skips helpers whose field is null, so such an entry is never found by
 				// remove_OnClickLegend.
-				helper.m_OnClickLegendDelegate = a;
+				helper.m_OnClickLegendDelegate = handler;
 				// Adding to the list last means the list holds only helpers whose Advise
 				// succeeded. The list count is what decides when the remove methods release the
 				// connection point.
@@ -147,7 +147,7 @@ namespace TeeChart
 		/// Works like the background-click removal but tests only m_OnClickLegendDelegate, so it
 		/// can take away only a helper created by add_OnClickLegend with an equal delegate.
 		/// </summary>
-		public void  remove_OnClickLegend(ITChartEvents_OnClickLegendEventHandler a)
+		public void  remove_OnClickLegend(ITChartEvents_OnClickLegendEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -164,7 +164,7 @@ namespace TeeChart
 						// Example: with the list [legend X, legend X], one call removes the first
 						// entry, leaves a count of 1 and keeps the connection point; a second call
 						// empties the list and releases it.
-						if (helper.m_OnClickLegendDelegate != null && helper.m_OnClickLegendDelegate.Equals(a))
+						if (helper.m_OnClickLegendDelegate != null && helper.m_OnClickLegendDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -187,10 +187,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnClickSeries through the same connection point the other event kinds
+		/// Subscribes handler to OnClickSeries through the same connection point the other event kinds
 		/// use, so a series-click subscription alone keeps that connection alive.
 		/// </summary>
-		public void  add_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler a)
+		public void  add_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -210,7 +210,7 @@ namespace TeeChart
 				helper.m_dwCookie = dwCookie;
 				// Only the series-click field is set, so every remove method except
 				// remove_OnClickSeries passes over this helper.
-				helper.m_OnClickSeriesDelegate = a;
+				helper.m_OnClickSeriesDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -224,7 +224,7 @@ namespace TeeChart
 		/// calling this with X skips the first helper because its series field is null and rejects
 		/// the second because Y differs, so nothing changes and the connection point is untouched.
 		/// </summary>
-		public void  remove_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler a)
+		public void  remove_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -238,7 +238,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnClickSeriesDelegate != null && helper.m_OnClickSeriesDelegate.Equals(a))
+						if (helper.m_OnClickSeriesDelegate != null && helper.m_OnClickSeriesDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -261,10 +261,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnDblClick; like every add method here, it blocks while another add or
+		/// Subscribes handler to OnDblClick; like every add method here, it blocks while another add or
 		/// remove holds the lock on this instance.
 		/// </summary>
-		public void  add_OnDblClick(ITChartEvents_OnDblClickEventHandler a)
+		public void  add_OnDblClick(ITChartEvents_OnDblClickEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -284,7 +284,7 @@ namespace TeeChart
 				helper.m_dwCookie = dwCookie;
 				// Stores the double-click handler; this method sets none of the helper's other
 				// delegate fields.
-				helper.m_OnDblClickDelegate = a;
+				helper.m_OnDblClickDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -297,7 +297,7 @@ namespace TeeChart
 		/// Removes one OnDblClick subscription. Unlike the add path it never calls Init, so it can
 		/// only shrink the state that earlier adds built up.
 		/// </summary>
-		public void  remove_OnDblClick(ITChartEvents_OnDblClickEventHandler a)
+		public void  remove_OnDblClick(ITChartEvents_OnDblClickEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -311,7 +311,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnDblClickDelegate != null && helper.m_OnDblClickDelegate.Equals(a))
+						if (helper.m_OnDblClickDelegate != null && helper.m_OnDblClickDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -337,11 +337,11 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnDragDrop in the same order as every add method: lazy Init, Advise,
+		/// Subscribes handler to OnDragDrop in the same order as every add method: lazy Init, Advise,
 		/// store cookie, store delegate, add to list. Reordering those steps could let a helper
 		/// reach the list without its cookie or before it is advised.
 		/// </summary>
-		public void  add_OnDragDrop(ITChartEvents_OnDragDropEventHandler a)
+		public void  add_OnDragDrop(ITChartEvents_OnDragDropEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -359,7 +359,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnDragDropDelegate = a;
+				helper.m_OnDragDropDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -373,7 +373,7 @@ namespace TeeChart
 		/// m_OnDragDropDelegate. A delegate for the same method but a different target object does
 		/// not match.
 		/// </summary>
-		public void  remove_OnDragDrop(ITChartEvents_OnDragDropEventHandler a)
+		public void  remove_OnDragDrop(ITChartEvents_OnDragDropEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -387,7 +387,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnDragDropDelegate != null && helper.m_OnDragDropDelegate.Equals(a))
+						if (helper.m_OnDragDropDelegate != null && helper.m_OnDragDropDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -410,10 +410,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnDragOver; each call costs one Advise on the connection point, and each
+		/// Subscribes handler to OnDragOver; each call costs one Advise on the connection point, and each
 		/// matching remove costs one Unadvise.
 		/// </summary>
-		public void  add_OnDragOver(ITChartEvents_OnDragOverEventHandler a)
+		public void  add_OnDragOver(ITChartEvents_OnDragOverEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -431,7 +431,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnDragOverDelegate = a;
+				helper.m_OnDragOverDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -445,7 +445,7 @@ namespace TeeChart
 		/// happen inside the lock, so a concurrent add cannot observe the connection point between
 		/// its release and its nulling.
 		/// </summary>
-		public void  remove_OnDragOver(ITChartEvents_OnDragOverEventHandler a)
+		public void  remove_OnDragOver(ITChartEvents_OnDragOverEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -459,7 +459,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnDragOverDelegate != null && helper.m_OnDragOverDelegate.Equals(a))
+						if (helper.m_OnDragOverDelegate != null && helper.m_OnDragOverDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -482,9 +482,9 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnEndDrag, calling Init first if the connection point is currently null.
+		/// Subscribes handler to OnEndDrag, calling Init first if the connection point is currently null.
 		/// </summary>
-		public void  add_OnEndDrag(ITChartEvents_OnEndDragEventHandler a)
+		public void  add_OnEndDrag(ITChartEvents_OnEndDragEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -502,7 +502,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnEndDragDelegate = a;
+				helper.m_OnEndDragDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -516,7 +516,7 @@ namespace TeeChart
 		/// calling this with h leaves one helper and keeps the connection; only a later
 		/// remove_OnEnter(k) drops the count to zero and releases it.
 		/// </summary>
-		public void  remove_OnEndDrag(ITChartEvents_OnEndDragEventHandler a)
+		public void  remove_OnEndDrag(ITChartEvents_OnEndDragEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -530,7 +530,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnEndDragDelegate != null && helper.m_OnEndDragDelegate.Equals(a))
+						if (helper.m_OnEndDragDelegate != null && helper.m_OnEndDragDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -553,9 +553,9 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnEnter, one sink and one cookie per call.
+		/// Subscribes handler to OnEnter, one sink and one cookie per call.
 		/// </summary>
-		public void  add_OnEnter(ITChartEvents_OnEnterEventHandler a)
+		public void  add_OnEnter(ITChartEvents_OnEnterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -573,7 +573,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnEnterDelegate = a;
+				helper.m_OnEnterDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -583,10 +583,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Removes one OnEnter subscription. If a was never added for OnEnter, even when it was
+		/// Removes one OnEnter subscription. If handler was never added for OnEnter, even when it was
 		/// added for another event, the loop ends without a match and nothing changes.
 		/// </summary>
-		public void  remove_OnEnter(ITChartEvents_OnEnterEventHandler a)
+		public void  remove_OnEnter(ITChartEvents_OnEnterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -600,7 +600,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnEnterDelegate != null && helper.m_OnEnterDelegate.Equals(a))
+						if (helper.m_OnEnterDelegate != null && helper.m_OnEnterDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -623,9 +623,9 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnExit under the same lock as the other add methods.
+		/// Subscribes handler to OnExit under the same lock as the other add methods.
 		/// </summary>
-		public void  add_OnExit(ITChartEvents_OnExitEventHandler a)
+		public void  add_OnExit(ITChartEvents_OnExitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -643,7 +643,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnExitDelegate = a;
+				helper.m_OnExitDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -656,7 +656,7 @@ namespace TeeChart
 		/// Removes one OnExit subscription. After the last helper of any kind is gone, both shared
 		/// fields are null, and the next add of any event starts over with Init.
 		/// </summary>
-		public void  remove_OnExit(ITChartEvents_OnExitEventHandler a)
+		public void  remove_OnExit(ITChartEvents_OnExitEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -670,7 +670,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnExitDelegate != null && helper.m_OnExitDelegate.Equals(a))
+						if (helper.m_OnExitDelegate != null && helper.m_OnExitDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -693,10 +693,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnGetAxisLabel in its own sink. Delegates of different types never
+		/// Subscribes handler to OnGetAxisLabel in its own sink. Delegates of different types never
 		/// compare equal, so another event's remove method cannot match this handler.
 		/// </summary>
-		public void  add_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler a)
+		public void  add_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -714,7 +714,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnGetAxisLabelDelegate = a;
+				helper.m_OnGetAxisLabelDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -727,7 +727,7 @@ namespace TeeChart
 		/// Removes one OnGetAxisLabel subscription, comparing only the axis-label field of each
 		/// helper.
 		/// </summary>
-		public void  remove_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler a)
+		public void  remove_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -741,7 +741,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnGetAxisLabelDelegate != null && helper.m_OnGetAxisLabelDelegate.Equals(a))
+						if (helper.m_OnGetAxisLabelDelegate != null && helper.m_OnGetAxisLabelDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -764,9 +764,9 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnGetLegendRect with a fresh helper and cookie.
+		/// Subscribes handler to OnGetLegendRect with a fresh helper and cookie.
 		/// </summary>
-		public void  add_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler a)
+		public void  add_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -784,7 +784,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnGetLegendRectDelegate = a;
+				helper.m_OnGetLegendRectDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -797,7 +797,7 @@ namespace TeeChart
 		/// Removes one OnGetLegendRect subscription; a call with a null handler never matches,
 		/// because helpers with a null field are skipped and non-null delegates do not equal null.
 		/// </summary>
-		public void  remove_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler a)
+		public void  remove_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -811,7 +811,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnGetLegendRectDelegate != null && helper.m_OnGetLegendRectDelegate.Equals(a))
+						if (helper.m_OnGetLegendRectDelegate != null && helper.m_OnGetLegendRectDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -834,10 +834,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnGetNextAxisLabel; this subscription is independent of any
+		/// Subscribes handler to OnGetNextAxisLabel; this subscription is independent of any
 		/// OnGetAxisLabel subscription even when both use the same target object.
 		/// </summary>
-		public void  add_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler a)
+		public void  add_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -855,7 +855,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnGetNextAxisLabelDelegate = a;
+				helper.m_OnGetNextAxisLabelDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -867,7 +867,7 @@ namespace TeeChart
 		/// <summary>
 		/// Removes one OnGetNextAxisLabel subscription, testing only m_OnGetNextAxisLabelDelegate.
 		/// </summary>
-		public void  remove_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler a)
+		public void  remove_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -881,7 +881,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnGetNextAxisLabelDelegate != null && helper.m_OnGetNextAxisLabelDelegate.Equals(a))
+						if (helper.m_OnGetNextAxisLabelDelegate != null && helper.m_OnGetNextAxisLabelDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -904,10 +904,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnMouseDown. Example: adding h twice gives two helpers with cookies c1
+		/// Subscribes handler to OnMouseDown. Example: adding h twice gives two helpers with cookies c1
 		/// and c2 and a list count of 2.
 		/// </summary>
-		public void  add_OnMouseDown(ITChartEvents_OnMouseDownEventHandler a)
+		public void  add_OnMouseDown(ITChartEvents_OnMouseDownEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -925,7 +925,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnMouseDownDelegate = a;
+				helper.m_OnMouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -938,7 +938,7 @@ namespace TeeChart
 		/// Continuing that example: the first remove with h unadvises c1 and leaves a count of 1;
 		/// the second unadvises c2, reaches 0 and releases the connection point.
 		/// </summary>
-		public void  remove_OnMouseDown(ITChartEvents_OnMouseDownEventHandler a)
+		public void  remove_OnMouseDown(ITChartEvents_OnMouseDownEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -952,7 +952,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnMouseDownDelegate != null && helper.m_OnMouseDownDelegate.Equals(a))
+						if (helper.m_OnMouseDownDelegate != null && helper.m_OnMouseDownDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -975,10 +975,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnMouseMove; handlers for frequent events are registered exactly like
+		/// Subscribes handler to OnMouseMove; handlers for frequent events are registered exactly like
 		/// the others, with one sink and one cookie each.
 		/// </summary>
-		public void  add_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler a)
+		public void  add_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -996,7 +996,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnMouseMoveDelegate = a;
+				helper.m_OnMouseMoveDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -1009,7 +1009,7 @@ namespace TeeChart
 		/// Removes one OnMouseMove subscription. A handler that is not subscribed costs a full scan
 		/// of the list under the lock before the method returns.
 		/// </summary>
-		public void  remove_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler a)
+		public void  remove_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1023,7 +1023,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnMouseMoveDelegate != null && helper.m_OnMouseMoveDelegate.Equals(a))
+						if (helper.m_OnMouseMoveDelegate != null && helper.m_OnMouseMoveDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1046,10 +1046,10 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnMouseUp; a failure in Init or Advise leaves the list without a new
+		/// Subscribes handler to OnMouseUp; a failure in Init or Advise leaves the list without a new
 		/// entry.
 		/// </summary>
-		public void  add_OnMouseUp(ITChartEvents_OnMouseUpEventHandler a)
+		public void  add_OnMouseUp(ITChartEvents_OnMouseUpEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1067,7 +1067,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnMouseUpDelegate = a;
+				helper.m_OnMouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -1079,7 +1079,7 @@ namespace TeeChart
 		/// <summary>
 		/// Removes one OnMouseUp subscription, matched on m_OnMouseUpDelegate only.
 		/// </summary>
-		public void  remove_OnMouseUp(ITChartEvents_OnMouseUpEventHandler a)
+		public void  remove_OnMouseUp(ITChartEvents_OnMouseUpEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1093,7 +1093,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnMouseUpDelegate != null && helper.m_OnMouseUpDelegate.Equals(a))
+						if (helper.m_OnMouseUpDelegate != null && helper.m_OnMouseUpDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1116,9 +1116,9 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnPageChange through a newly advised helper.
+		/// Subscribes handler to OnPageChange through a newly advised helper.
 		/// </summary>
-		public void  add_OnPageChange(ITChartEvents_OnPageChangeEventHandler a)
+		public void  add_OnPageChange(ITChartEvents_OnPageChangeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1136,7 +1136,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnPageChangeDelegate = a;
+				helper.m_OnPageChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -1149,7 +1149,7 @@ namespace TeeChart
 		/// Removes one OnPageChange subscription; as in every remove method, at most one helper
 		/// leaves the list per call.
 		/// </summary>
-		public void  remove_OnPageChange(ITChartEvents_OnPageChangeEventHandler a)
+		public void  remove_OnPageChange(ITChartEvents_OnPageChangeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1163,7 +1163,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnPageChangeDelegate != null && helper.m_OnPageChangeDelegate.Equals(a))
+						if (helper.m_OnPageChangeDelegate != null && helper.m_OnPageChangeDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1186,9 +1186,9 @@ namespace TeeChart
 		}
 		
 		/// <summary>
-		/// Subscribes a to OnResize, following the same steps and lock as the other add methods.
+		/// Subscribes handler to OnResize, following the same steps and lock as the other add methods.
 		/// </summary>
-		public void  add_OnResize(ITChartEvents_OnResizeEventHandler a)
+		public void  add_OnResize(ITChartEvents_OnResizeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1206,7 +1206,7 @@ namespace TeeChart
 				dwCookie = 0;
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_OnResizeDelegate = a;
+				helper.m_OnResizeDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -1220,7 +1220,7 @@ namespace TeeChart
 		/// twice. The first call finds r, drops the count from 1 to 0 and releases the connection;
 		/// the second finds a null list and returns at once.
 		/// </summary>
-		public void  remove_OnResize(ITChartEvents_OnResizeEventHandler a)
+		public void  remove_OnResize(ITChartEvents_OnResizeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1234,7 +1234,7 @@ namespace TeeChart
 					while (enumerator.MoveNext())
 					{
 						helper = (ITChartEvents_SinkHelper) enumerator.Current;
-						if (helper.m_OnResizeDelegate != null && helper.m_OnResizeDelegate.Equals(a))
+						if (helper.m_OnResizeDelegate != null && helper.m_OnResizeDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);

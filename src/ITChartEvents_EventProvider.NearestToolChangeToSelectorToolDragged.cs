@@ -16,7 +16,7 @@ namespace TeeChart {
         /// Each call gets its own sink helper and cookie. Two handlers, even for the same event,
         /// therefore take two list entries and two separate registrations with the component.
         /// </summary>
-        public void add_OnNearestToolChange(ITChartEvents_OnNearestToolChangeEventHandler a) {
+        public void add_OnNearestToolChange(ITChartEvents_OnNearestToolChangeEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             // lockTaken records whether Monitor.Enter actually acquired the lock, so the finally
@@ -45,7 +45,7 @@ namespace TeeChart {
                 // Only this event's delegate field is set. That is how remove_OnNearestToolChange
                 // tells this helper apart from helpers made for other events, whose field stays
                 // null.
-                sinkHelper.m_OnNearestToolChangeDelegate = a;
+                sinkHelper.m_OnNearestToolChangeDelegate = handler;
                 // The list is the provider's only record of live sinks. The remove_ methods search
                 // it and use its count to decide when to release the connection point.
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -61,10 +61,10 @@ namespace TeeChart {
         
         /// <summary>
         /// Detaches at most one registration: the first entry whose OnNearestToolChange delegate
-        /// equals a. A handler that was never added, or a null a, matches nothing and leaves all
+        /// equals handler. A handler that was never added, or a null handler, matches nothing and leaves all
         /// state unchanged.
         /// </summary>
-        public void remove_OnNearestToolChange(ITChartEvents_OnNearestToolChangeEventHandler a) {
+        public void remove_OnNearestToolChange(ITChartEvents_OnNearestToolChangeEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -89,7 +89,7 @@ namespace TeeChart {
                             // delegates the whole invocation list. An equal delegate built later
                             // still matches. The null test skips helpers made for other events.
                             if (((sinkHelper.m_OnNearestToolChangeDelegate != null) 
-                                        && sinkHelper.m_OnNearestToolChangeDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnNearestToolChangeDelegate.Equals(handler))) {
                                 // The entry is removed before Unadvise. The break that follows on
                                 // every path keeps the loop from reading the shortened list with
                                 // the stale n.
@@ -132,7 +132,7 @@ namespace TeeChart {
         /// Follows the same steps as add_OnNearestToolChange; the only difference is that the
         /// handler goes into the helper's OnBeforePrint field.
         /// </summary>
-        public void add_OnBeforePrint(ITChartEvents_OnBeforePrintEventHandler a) {
+        public void add_OnBeforePrint(ITChartEvents_OnBeforePrintEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -145,11 +145,11 @@ namespace TeeChart {
                 }
                 sinkHelper = new ITChartEvents_SinkHelper();
                 cookie = 0;
-                // A new sink is advised even when a is already subscribed. Adding the same handler
+                // A new sink is advised even when handler is already subscribed. Adding the same handler
                 // twice yields two cookies and two independent registrations.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnBeforePrintDelegate = a;
+                sinkHelper.m_OnBeforePrintDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -163,7 +163,7 @@ namespace TeeChart {
         /// Undoes one OnBeforePrint registration per call, so a handler that was added twice must
         /// be removed twice before it is fully detached.
         /// </summary>
-        public void remove_OnBeforePrint(ITChartEvents_OnBeforePrintEventHandler a) {
+        public void remove_OnBeforePrint(ITChartEvents_OnBeforePrintEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -171,8 +171,8 @@ namespace TeeChart {
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null)) {
-                    // Example: after a was added twice, the list is [OnBeforePrint a,
-                    // OnBeforePrint a] and n is 2. The entry at i = 0 matches, is removed and
+                    // Example: after handler was added twice, the list is [OnBeforePrint handler,
+                    // OnBeforePrint handler] and n is 2. The entry at i = 0 matches, is removed and
                     // unadvised, and the loop breaks with one sink still advised.
                     n = this.m_aEventSinkHelpers.Count;
                     i = 0;
@@ -182,7 +182,7 @@ namespace TeeChart {
                             // A helper created for any other event leaves this field null, so the
                             // null test rejects it before Equals is called.
                             if (((sinkHelper.m_OnBeforePrintDelegate != null) 
-                                        && sinkHelper.m_OnBeforePrintDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnBeforePrintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Because n counts entries of every event kind, a remaining
@@ -211,10 +211,10 @@ namespace TeeChart {
         }
         
         /// <summary>
-        /// Registers a for OnKeyDown with a fresh helper and cookie, opening the connection first
+        /// Registers handler for OnKeyDown with a fresh helper and cookie, opening the connection first
         /// when none is held.
         /// </summary>
-        public void add_OnKeyDown(ITChartEvents_OnKeyDownEventHandler a) {
+        public void add_OnKeyDown(ITChartEvents_OnKeyDownEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -229,7 +229,7 @@ namespace TeeChart {
                 // is always overwritten when Advise returns normally.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnKeyDownDelegate = a;
+                sinkHelper.m_OnKeyDownDelegate = handler;
                 // The helper is added only after Advise succeeds, so every list entry holds a
                 // cookie that the component issued.
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -244,7 +244,7 @@ namespace TeeChart {
         /// <summary>
         /// Searches entries of all event kinds but only matches on the OnKeyDown field.
         /// </summary>
-        public void remove_OnKeyDown(ITChartEvents_OnKeyDownEventHandler a) {
+        public void remove_OnKeyDown(ITChartEvents_OnKeyDownEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -262,7 +262,7 @@ namespace TeeChart {
                             // kept.
                             sinkHelper = ((ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_OnKeyDownDelegate != null) 
-                                        && sinkHelper.m_OnKeyDownDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnKeyDownDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -289,10 +289,10 @@ namespace TeeChart {
         }
         
         /// <summary>
-        /// Registers a for OnKeyUp in its own sink. Each registration is independent of earlier
-        /// ones, including registrations of a for other events.
+        /// Registers handler for OnKeyUp in its own sink. Each registration is independent of earlier
+        /// ones, including registrations of handler for other events.
         /// </summary>
-        public void add_OnKeyUp(ITChartEvents_OnKeyUpEventHandler a) {
+        public void add_OnKeyUp(ITChartEvents_OnKeyUpEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -306,7 +306,7 @@ namespace TeeChart {
                 // If Init left m_ConnectionPoint null, this call throws, and no entry is recorded.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnKeyUpDelegate = a;
+                sinkHelper.m_OnKeyUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -320,7 +320,7 @@ namespace TeeChart {
         /// Example: if the only remaining entry was made for OnKeyDown, n is 1 but nothing matches
         /// here. The loop ends with i equal to n, and the connection is not released.
         /// </summary>
-        public void remove_OnKeyUp(ITChartEvents_OnKeyUpEventHandler a) {
+        public void remove_OnKeyUp(ITChartEvents_OnKeyUpEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -336,7 +336,7 @@ namespace TeeChart {
                             // helpers into this list.
                             sinkHelper = ((ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_OnKeyUpDelegate != null) 
-                                        && sinkHelper.m_OnKeyUpDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnKeyUpDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // n > 1 means at least one other entry was left behind after
@@ -366,7 +366,7 @@ namespace TeeChart {
         /// Adds a legend scroll-bar handler through the shared connection. It connects lazily when
         /// this is the first subscription of any kind.
         /// </summary>
-        public void add_OnLegendScrollBarToolScrolled(ITChartEvents_OnLegendScrollBarToolScrolledEventHandler a) {
+        public void add_OnLegendScrollBarToolScrolled(ITChartEvents_OnLegendScrollBarToolScrolledEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -381,7 +381,7 @@ namespace TeeChart {
                 sinkHelper.m_dwCookie = cookie;
                 // The handler is stored after the cookie, and both happen under the lock, before
                 // any remove_ call can see the helper in the list.
-                sinkHelper.m_OnLegendScrollBarToolScrolledDelegate = a;
+                sinkHelper.m_OnLegendScrollBarToolScrolledDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -392,10 +392,10 @@ namespace TeeChart {
         }
         
         /// <summary>
-        /// Removes the first registration of a for this event. Later duplicates of a, and handlers
+        /// Removes the first registration of handler for this event. Later duplicates of handler, and handlers
         /// for other events, stay advised.
         /// </summary>
-        public void remove_OnLegendScrollBarToolScrolled(ITChartEvents_OnLegendScrollBarToolScrolledEventHandler a) {
+        public void remove_OnLegendScrollBarToolScrolled(ITChartEvents_OnLegendScrollBarToolScrolledEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -411,7 +411,7 @@ namespace TeeChart {
                             // Matching uses the delegate's value equality, so passing a different
                             // but equal delegate detaches the original registration.
                             if (((sinkHelper.m_OnLegendScrollBarToolScrolledDelegate != null) 
-                                        && sinkHelper.m_OnLegendScrollBarToolScrolledDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnLegendScrollBarToolScrolledDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -441,7 +441,7 @@ namespace TeeChart {
         /// Adds a handler for cell selection by the surface nearest tool, using the same
         /// lazy-connect, advise and record sequence as the other add_ methods.
         /// </summary>
-        public void add_OnSurfaceNearestToolSelectCell(ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler a) {
+        public void add_OnSurfaceNearestToolSelectCell(ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -456,7 +456,7 @@ namespace TeeChart {
                 // reached only through the helper field set two lines below.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSurfaceNearestToolSelectCellDelegate = a;
+                sinkHelper.m_OnSurfaceNearestToolSelectCellDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -468,9 +468,9 @@ namespace TeeChart {
         
         /// <summary>
         /// Has no effect when the list is null, empty, or lacks an entry whose selection-cell field
-        /// equals a.
+        /// equals handler.
         /// </summary>
-        public void remove_OnSurfaceNearestToolSelectCell(ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler a) {
+        public void remove_OnSurfaceNearestToolSelectCell(ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -484,7 +484,7 @@ namespace TeeChart {
                         do {
                             sinkHelper = ((ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_OnSurfaceNearestToolSelectCellDelegate != null) 
-                                        && sinkHelper.m_OnSurfaceNearestToolSelectCellDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnSurfaceNearestToolSelectCellDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Example: with three entries of any kind, n is 3, so removing one
@@ -515,7 +515,7 @@ namespace TeeChart {
         /// Adds an axis-label drawing handler as a separate registration on the shared connection
         /// point.
         /// </summary>
-        public void add_OnDrawAxisLabel(ITChartEvents_OnDrawAxisLabelEventHandler a) {
+        public void add_OnDrawAxisLabel(ITChartEvents_OnDrawAxisLabelEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -530,7 +530,7 @@ namespace TeeChart {
                 // all events mean n sinks advised on one connection point.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnDrawAxisLabelDelegate = a;
+                sinkHelper.m_OnDrawAxisLabelDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -544,7 +544,7 @@ namespace TeeChart {
         /// Detaches one axis-label handler. It releases the connection only when that handler was
         /// the provider's last entry of any kind.
         /// </summary>
-        public void remove_OnDrawAxisLabel(ITChartEvents_OnDrawAxisLabelEventHandler a) {
+        public void remove_OnDrawAxisLabel(ITChartEvents_OnDrawAxisLabelEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -557,10 +557,10 @@ namespace TeeChart {
                     if ((0 < n)) {
                         do {
                             sinkHelper = ((ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                            // The first entry whose axis-label field equals a is chosen. The break
+                            // The first entry whose axis-label field equals handler is chosen. The break
                             // below ensures a second equal entry is left in place.
                             if (((sinkHelper.m_OnDrawAxisLabelDelegate != null) 
-                                        && sinkHelper.m_OnDrawAxisLabelDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnDrawAxisLabelDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -591,7 +591,7 @@ namespace TeeChart {
         /// Adds a legend symbol drawing handler through the shared connection, creating the
         /// connection when none is held.
         /// </summary>
-        public void add_OnLegendDrawSymbol(ITChartEvents_OnLegendDrawSymbolEventHandler a) {
+        public void add_OnLegendDrawSymbol(ITChartEvents_OnLegendDrawSymbolEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -606,7 +606,7 @@ namespace TeeChart {
                 // This cookie is the only link between the helper and its registration; losing it
                 // would leave the sink advised with no way to unadvise it here.
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnLegendDrawSymbolDelegate = a;
+                sinkHelper.m_OnLegendDrawSymbolDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -620,7 +620,7 @@ namespace TeeChart {
         /// Removes one legend symbol drawing registration, located by delegate equality on that
         /// helper field.
         /// </summary>
-        public void remove_OnLegendDrawSymbol(ITChartEvents_OnLegendDrawSymbolEventHandler a) {
+        public void remove_OnLegendDrawSymbol(ITChartEvents_OnLegendDrawSymbolEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -634,7 +634,7 @@ namespace TeeChart {
                         do {
                             sinkHelper = ((ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_OnLegendDrawSymbolDelegate != null) 
-                                        && sinkHelper.m_OnLegendDrawSymbolDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnLegendDrawSymbolDelegate.Equals(handler))) {
                                 // Index i still points at the matching entry because nothing was
                                 // removed earlier in this pass.
                                 this.m_aEventSinkHelpers.RemoveAt(i);
@@ -666,7 +666,7 @@ namespace TeeChart {
         /// Adds a color band tool click handler; the lock serializes this with every other
         /// subscription change on the provider.
         /// </summary>
-        public void add_OnColorBandToolClick(ITChartEvents_OnColorBandToolClickEventHandler a) {
+        public void add_OnColorBandToolClick(ITChartEvents_OnColorBandToolClickEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -681,7 +681,7 @@ namespace TeeChart {
                 // above and this call, because both hold the same lock.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnColorBandToolClickDelegate = a;
+                sinkHelper.m_OnColorBandToolClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -692,10 +692,10 @@ namespace TeeChart {
         }
         
         /// <summary>
-        /// Detaches the first color band click registration equal to a. A second call is needed for
+        /// Detaches the first color band click registration equal to handler. A second call is needed for
         /// each further duplicate.
         /// </summary>
-        public void remove_OnColorBandToolClick(ITChartEvents_OnColorBandToolClickEventHandler a) {
+        public void remove_OnColorBandToolClick(ITChartEvents_OnColorBandToolClickEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -711,7 +711,7 @@ namespace TeeChart {
                             // Helpers for other events are passed over without any change, so
                             // their cookies and order in the list are preserved.
                             if (((sinkHelper.m_OnColorBandToolClickDelegate != null) 
-                                        && sinkHelper.m_OnColorBandToolClickDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnColorBandToolClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -740,7 +740,7 @@ namespace TeeChart {
         /// <summary>
         /// Adds a rotate tool handler as its own sink and cookie on the shared connection point.
         /// </summary>
-        public void add_OnRotateToolRotate(ITChartEvents_OnRotateToolRotateEventHandler a) {
+        public void add_OnRotateToolRotate(ITChartEvents_OnRotateToolRotateEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -755,7 +755,7 @@ namespace TeeChart {
                 // list entry appear together to other add_ and remove_ callers.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnRotateToolRotateDelegate = a;
+                sinkHelper.m_OnRotateToolRotateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -769,7 +769,7 @@ namespace TeeChart {
         /// Removes one rotate tool registration and, if it was the last entry of any kind,
         /// disconnects from the component.
         /// </summary>
-        public void remove_OnRotateToolRotate(ITChartEvents_OnRotateToolRotateEventHandler a) {
+        public void remove_OnRotateToolRotate(ITChartEvents_OnRotateToolRotateEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -782,10 +782,10 @@ namespace TeeChart {
                     if ((0 < n)) {
                         do {
                             sinkHelper = ((ITChartEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                            // Equals is called on the stored delegate with a as its argument, so a
-                            // null a never matches and removes nothing.
+                            // Equals is called on the stored delegate with handler as its argument, so a
+                            // null handler never matches and removes nothing.
                             if (((sinkHelper.m_OnRotateToolRotateDelegate != null) 
-                                        && sinkHelper.m_OnRotateToolRotateDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnRotateToolRotateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Example: two rotate handlers, r1 and r2, give n = 2. Removing r2
@@ -816,7 +816,7 @@ namespace TeeChart {
         /// Adds a handler for the start of a color line drag, following the same lazy-connect and
         /// advise steps.
         /// </summary>
-        public void add_OnColorLineToolBeginDragLine(ITChartEvents_OnColorLineToolBeginDragLineEventHandler a) {
+        public void add_OnColorLineToolBeginDragLine(ITChartEvents_OnColorLineToolBeginDragLineEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -831,7 +831,7 @@ namespace TeeChart {
                 // delegate below is stored on the helper.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnColorLineToolBeginDragLineDelegate = a;
+                sinkHelper.m_OnColorLineToolBeginDragLineDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -845,7 +845,7 @@ namespace TeeChart {
         /// Removes one begin-drag registration for a color line; an unknown handler leaves the list
         /// and the connection unchanged.
         /// </summary>
-        public void remove_OnColorLineToolBeginDragLine(ITChartEvents_OnColorLineToolBeginDragLineEventHandler a) {
+        public void remove_OnColorLineToolBeginDragLine(ITChartEvents_OnColorLineToolBeginDragLineEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -862,7 +862,7 @@ namespace TeeChart {
                             // the drag or end-drag events of the same tool is not removed by this
                             // method.
                             if (((sinkHelper.m_OnColorLineToolBeginDragLineDelegate != null) 
-                                        && sinkHelper.m_OnColorLineToolBeginDragLineDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnColorLineToolBeginDragLineDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -892,7 +892,7 @@ namespace TeeChart {
         /// Adds a handler for color line dragging; it shares the connection and list with every
         /// other event here.
         /// </summary>
-        public void add_OnColorLineToolDragLine(ITChartEvents_OnColorLineToolDragLineEventHandler a) {
+        public void add_OnColorLineToolDragLine(ITChartEvents_OnColorLineToolDragLineEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -907,7 +907,7 @@ namespace TeeChart {
                 // cookie.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnColorLineToolDragLineDelegate = a;
+                sinkHelper.m_OnColorLineToolDragLineDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -918,10 +918,10 @@ namespace TeeChart {
         }
         
         /// <summary>
-        /// Detaches the first drag-line registration equal to a and closes the connection only when
+        /// Detaches the first drag-line registration equal to handler and closes the connection only when
         /// the list becomes empty.
         /// </summary>
-        public void remove_OnColorLineToolDragLine(ITChartEvents_OnColorLineToolDragLineEventHandler a) {
+        public void remove_OnColorLineToolDragLine(ITChartEvents_OnColorLineToolDragLineEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -937,7 +937,7 @@ namespace TeeChart {
                             // Entries made by add_OnColorLineToolBeginDragLine or
                             // add_OnColorLineToolEndDragLine have this field null and are skipped.
                             if (((sinkHelper.m_OnColorLineToolDragLineDelegate != null) 
-                                        && sinkHelper.m_OnColorLineToolDragLineDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnColorLineToolDragLineDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // n reflects the list before RemoveAt, so a value of 2 here means
@@ -967,7 +967,7 @@ namespace TeeChart {
         /// Adds a handler for the end of a color line drag. Subscribing to begin, drag and end
         /// takes three list entries.
         /// </summary>
-        public void add_OnColorLineToolEndDragLine(ITChartEvents_OnColorLineToolEndDragLineEventHandler a) {
+        public void add_OnColorLineToolEndDragLine(ITChartEvents_OnColorLineToolEndDragLineEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -982,7 +982,7 @@ namespace TeeChart {
                 // before the call.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnColorLineToolEndDragLineDelegate = a;
+                sinkHelper.m_OnColorLineToolEndDragLineDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -996,7 +996,7 @@ namespace TeeChart {
         /// Removes one end-drag registration, leaving begin-drag and drag handlers of the same
         /// color line in place.
         /// </summary>
-        public void remove_OnColorLineToolEndDragLine(ITChartEvents_OnColorLineToolEndDragLineEventHandler a) {
+        public void remove_OnColorLineToolEndDragLine(ITChartEvents_OnColorLineToolEndDragLineEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -1012,7 +1012,7 @@ namespace TeeChart {
                             // Only this method looks at the end-drag field, so each event's
                             // handlers are removed only through its own remove_ method.
                             if (((sinkHelper.m_OnColorLineToolEndDragLineDelegate != null) 
-                                        && sinkHelper.m_OnColorLineToolEndDragLineDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnColorLineToolEndDragLineDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -1042,7 +1042,7 @@ namespace TeeChart {
         /// Adds a drag point tool handler, connecting first when the provider holds no connection
         /// point.
         /// </summary>
-        public void add_OnDragPointToolDragPoint(ITChartEvents_OnDragPointToolDragPointEventHandler a) {
+        public void add_OnDragPointToolDragPoint(ITChartEvents_OnDragPointToolDragPointEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -1057,7 +1057,7 @@ namespace TeeChart {
                 // in remove_OnDragPointToolDragPoint.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnDragPointToolDragPointDelegate = a;
+                sinkHelper.m_OnDragPointToolDragPointDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1068,10 +1068,10 @@ namespace TeeChart {
         }
         
         /// <summary>
-        /// Detaches the oldest registration of a for dragging points, or does nothing when none
+        /// Detaches the oldest registration of handler for dragging points, or does nothing when none
         /// exists.
         /// </summary>
-        public void remove_OnDragPointToolDragPoint(ITChartEvents_OnDragPointToolDragPointEventHandler a) {
+        public void remove_OnDragPointToolDragPoint(ITChartEvents_OnDragPointToolDragPointEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -1088,7 +1088,7 @@ namespace TeeChart {
                             // d1 is removed. The entry at i = 0 matches and is removed, the loop
                             // breaks, and the later d1 entry stays advised.
                             if (((sinkHelper.m_OnDragPointToolDragPointDelegate != null) 
-                                        && sinkHelper.m_OnDragPointToolDragPointDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnDragPointToolDragPointDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -1117,7 +1117,7 @@ namespace TeeChart {
         /// <summary>
         /// Adds a draw line tool selecting handler through the shared connection and list.
         /// </summary>
-        public void add_OnDrawLineToolSelecting(ITChartEvents_OnDrawLineToolSelectingEventHandler a) {
+        public void add_OnDrawLineToolSelecting(ITChartEvents_OnDrawLineToolSelectingEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -1132,7 +1132,7 @@ namespace TeeChart {
                 // same helper type is used for many events.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnDrawLineToolSelectingDelegate = a;
+                sinkHelper.m_OnDrawLineToolSelectingDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1146,7 +1146,7 @@ namespace TeeChart {
         /// Removes one selecting registration by delegate equality, and disconnects only when it
         /// was the last entry of any kind.
         /// </summary>
-        public void remove_OnDrawLineToolSelecting(ITChartEvents_OnDrawLineToolSelectingEventHandler a) {
+        public void remove_OnDrawLineToolSelecting(ITChartEvents_OnDrawLineToolSelectingEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -1162,7 +1162,7 @@ namespace TeeChart {
                             // A helper whose selecting field is null is one made for another event
                             // and is stepped over.
                             if (((sinkHelper.m_OnDrawLineToolSelectingDelegate != null) 
-                                        && sinkHelper.m_OnDrawLineToolSelectingDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnDrawLineToolSelectingDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Any entry left after RemoveAt, whatever its event, keeps the
@@ -1191,7 +1191,7 @@ namespace TeeChart {
         /// <summary>
         /// Adds a selector tool drag handler as the list's newest entry, with its own cookie.
         /// </summary>
-        public void add_OnSelectorToolDragged(ITChartEvents_OnSelectorToolDraggedEventHandler a) {
+        public void add_OnSelectorToolDragged(ITChartEvents_OnSelectorToolDraggedEventHandler handler) {
             ITChartEvents_SinkHelper sinkHelper;
             int cookie;
             bool lockTaken = false;
@@ -1206,7 +1206,7 @@ namespace TeeChart {
                 // connection that earlier subscriptions opened.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSelectorToolDraggedDelegate = a;
+                sinkHelper.m_OnSelectorToolDraggedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1220,7 +1220,7 @@ namespace TeeChart {
         /// Removes one selector tool drag registration. Like every remove_ method here, it releases
         /// the connection only when its removal empties the list.
         /// </summary>
-        public void remove_OnSelectorToolDragged(ITChartEvents_OnSelectorToolDraggedEventHandler a) {
+        public void remove_OnSelectorToolDragged(ITChartEvents_OnSelectorToolDraggedEventHandler handler) {
             int n;
             int i;
             ITChartEvents_SinkHelper sinkHelper;
@@ -1236,7 +1236,7 @@ namespace TeeChart {
                             // The first equal delegate wins. Duplicates further down the list need
                             // further calls.
                             if (((sinkHelper.m_OnSelectorToolDraggedDelegate != null) 
-                                        && sinkHelper.m_OnSelectorToolDraggedDelegate.Equals(a))) {
+                                        && sinkHelper.m_OnSelectorToolDraggedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((n > 1)) {
@@ -1250,7 +1250,7 @@ namespace TeeChart {
                                 this.m_aEventSinkHelpers = null;
                                 break;
                             }
-                            // The loop stops at the original n; reaching it means a was not
+                            // The loop stops at the original n; reaching it means handler was not
                             // registered for this event.
                             i = (i + 1);
                         }

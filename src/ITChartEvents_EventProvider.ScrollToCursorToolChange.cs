@@ -18,7 +18,7 @@ namespace TeeChart
         /// connection. So n subscriptions, of whatever event kinds, mean n helpers in the list and
         /// n cookies held by the chart object.
         /// </summary>
-        public void add_OnScroll(ITChartEvents_OnScrollEventHandler a)
+        public void add_OnScroll(ITChartEvents_OnScrollEventHandler handler)
         {
             // Every add_ and remove_ method locks this same provider, so one call's updates to the
             // list and the connection point never interleave with another's.
@@ -43,7 +43,7 @@ namespace TeeChart
                 // Only the OnScroll slot is filled and the helper's other delegate slots stay
                 // null, which is why each remove_ method tests its own slot for null before
                 // comparing.
-                iTChartEvents_SinkHelper.m_OnScrollDelegate = a;
+                iTChartEvents_SinkHelper.m_OnScrollDelegate = handler;
                 // The list is the provider's only record of live connections, and a remove_ method
                 // can only unadvise a connection whose helper is found here.
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
@@ -52,10 +52,10 @@ namespace TeeChart
 
         /// <summary>
         /// Detaches one OnScroll handler by scanning the helpers in the order they were added and
-        /// removing the first whose OnScroll slot equals a. A handler that was never added, or one
+        /// removing the first whose OnScroll slot equals handler. A handler that was never added, or one
         /// added for another event kind, leaves the list and the connection point unchanged.
         /// </summary>
-        public void remove_OnScroll(ITChartEvents_OnScrollEventHandler a)
+        public void remove_OnScroll(ITChartEvents_OnScrollEventHandler handler)
         {
             lock (this)
             {
@@ -75,7 +75,7 @@ namespace TeeChart
                         // Delegate equality compares target and method. So a delegate newly built
                         // from the same method on the same object matches the stored one even
                         // though it is a different instance.
-                        if (iTChartEvents_SinkHelper.m_OnScrollDelegate != null && iTChartEvents_SinkHelper.m_OnScrollDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnScrollDelegate != null && iTChartEvents_SinkHelper.m_OnScrollDelegate.Equals(handler))
                         {
                             // The helper leaves the list before Unadvise is called, and index num
                             // is still correct here because nothing earlier in this scan was
@@ -112,7 +112,7 @@ namespace TeeChart
         /// subscription is live the existing connection point is reused, so Init runs once for all
         /// event kinds together.
         /// </summary>
-        public void add_OnStartDrag(ITChartEvents_OnStartDragEventHandler a)
+        public void add_OnStartDrag(ITChartEvents_OnStartDragEventHandler handler)
         {
             lock (this)
             {
@@ -129,7 +129,7 @@ namespace TeeChart
                 // two helpers with different cookies rather than one shared entry.
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnStartDragDelegate = a;
+                iTChartEvents_SinkHelper.m_OnStartDragDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -138,7 +138,7 @@ namespace TeeChart
         /// Matches only helpers whose OnStartDrag slot is set, so a handler object that is also
         /// subscribed to other events keeps those subscriptions after this call.
         /// </summary>
-        public void remove_OnStartDrag(ITChartEvents_OnStartDragEventHandler a)
+        public void remove_OnStartDrag(ITChartEvents_OnStartDragEventHandler handler)
         {
             lock (this)
             {
@@ -150,7 +150,7 @@ namespace TeeChart
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
                         // The null test comes first because in a mixed list most helpers carry
                         // null in this slot, and calling Equals on a null slot would throw.
-                        if (iTChartEvents_SinkHelper.m_OnStartDragDelegate != null && iTChartEvents_SinkHelper.m_OnStartDragDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnStartDragDelegate != null && iTChartEvents_SinkHelper.m_OnStartDragDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -175,7 +175,7 @@ namespace TeeChart
         /// null still creates a helper and an advise connection. No later remove_OnUndoZoom call
         /// can match it, because removal skips null slots.
         /// </summary>
-        public void add_OnUndoZoom(ITChartEvents_OnUndoZoomEventHandler a)
+        public void add_OnUndoZoom(ITChartEvents_OnUndoZoomEventHandler handler)
         {
             lock (this)
             {
@@ -187,7 +187,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnUndoZoomDelegate = a;
+                iTChartEvents_SinkHelper.m_OnUndoZoomDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -198,7 +198,7 @@ namespace TeeChart
         /// null. It removes index 1, unadvises its cookie, keeps the connection point since 3 &gt;
         /// 1, and stops, leaving [A, B].
         /// </summary>
-        public void remove_OnUndoZoom(ITChartEvents_OnUndoZoomEventHandler a)
+        public void remove_OnUndoZoom(ITChartEvents_OnUndoZoomEventHandler handler)
         {
             lock (this)
             {
@@ -208,7 +208,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnUndoZoomDelegate != null && iTChartEvents_SinkHelper.m_OnUndoZoomDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnUndoZoomDelegate != null && iTChartEvents_SinkHelper.m_OnUndoZoomDelegate.Equals(handler))
                         {
                             // Removing by index shifts later helpers down one place; the scan does
                             // not go on after this, so no element is skipped.
@@ -232,7 +232,7 @@ namespace TeeChart
         /// call into the COM object. So another thread adding or removing any handler waits until
         /// this connection is recorded in the list.
         /// </summary>
-        public void add_OnZoom(ITChartEvents_OnZoomEventHandler a)
+        public void add_OnZoom(ITChartEvents_OnZoomEventHandler handler)
         {
             lock (this)
             {
@@ -244,7 +244,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnZoomDelegate = a;
+                iTChartEvents_SinkHelper.m_OnZoomDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -254,7 +254,7 @@ namespace TeeChart
         /// list guard keeps any further remove_ call from reaching Unadvise on the null connection
         /// point.
         /// </summary>
-        public void remove_OnZoom(ITChartEvents_OnZoomEventHandler a)
+        public void remove_OnZoom(ITChartEvents_OnZoomEventHandler handler)
         {
             lock (this)
             {
@@ -264,7 +264,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnZoomDelegate != null && iTChartEvents_SinkHelper.m_OnZoomDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnZoomDelegate != null && iTChartEvents_SinkHelper.m_OnZoomDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             // Unadvise tells the chart object to stop calling this helper, and the
@@ -287,7 +287,7 @@ namespace TeeChart
         /// Registers an OnAllowScroll handler. The new helper is appended, so among helpers holding
         /// the same handler the earliest-added one is the one a removal finds first.
         /// </summary>
-        public void add_OnAllowScroll(ITChartEvents_OnAllowScrollEventHandler a)
+        public void add_OnAllowScroll(ITChartEvents_OnAllowScrollEventHandler handler)
         {
             lock (this)
             {
@@ -299,7 +299,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnAllowScrollDelegate = a;
+                iTChartEvents_SinkHelper.m_OnAllowScrollDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -309,7 +309,7 @@ namespace TeeChart
         /// and every pass either breaks after a single removal or ends the scan having changed
         /// nothing.
         /// </summary>
-        public void remove_OnAllowScroll(ITChartEvents_OnAllowScrollEventHandler a)
+        public void remove_OnAllowScroll(ITChartEvents_OnAllowScrollEventHandler handler)
         {
             lock (this)
             {
@@ -319,7 +319,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnAllowScrollDelegate != null && iTChartEvents_SinkHelper.m_OnAllowScrollDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnAllowScrollDelegate != null && iTChartEvents_SinkHelper.m_OnAllowScrollDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -344,7 +344,7 @@ namespace TeeChart
         /// advise connection on the chart side and one list entry, and the matching remove call
         /// undoes the connection and the entry together.
         /// </summary>
-        public void add_OnGetLegendPos(ITChartEvents_OnGetLegendPosEventHandler a)
+        public void add_OnGetLegendPos(ITChartEvents_OnGetLegendPosEventHandler handler)
         {
             lock (this)
             {
@@ -356,7 +356,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate = a;
+                iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -365,7 +365,7 @@ namespace TeeChart
         /// Removes one OnGetLegendPos subscription. A helper is matched by the delegate in its own
         /// slot alone, never by cookie, so callers never see or pass cookies.
         /// </summary>
-        public void remove_OnGetLegendPos(ITChartEvents_OnGetLegendPosEventHandler a)
+        public void remove_OnGetLegendPos(ITChartEvents_OnGetLegendPosEventHandler handler)
         {
             lock (this)
             {
@@ -375,7 +375,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate != null && iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate != null && iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -399,7 +399,7 @@ namespace TeeChart
         /// method before the list is touched, and the lock statement releases the lock as the
         /// exception propagates.
         /// </summary>
-        public void add_OnGetLegendText(ITChartEvents_OnGetLegendTextEventHandler a)
+        public void add_OnGetLegendText(ITChartEvents_OnGetLegendTextEventHandler handler)
         {
             lock (this)
             {
@@ -411,7 +411,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate = a;
+                iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -421,7 +421,7 @@ namespace TeeChart
         /// invalidate its enumerator; this index loop, with a break straight after RemoveAt, never
         /// steps on after the list has changed.
         /// </summary>
-        public void remove_OnGetLegendText(ITChartEvents_OnGetLegendTextEventHandler a)
+        public void remove_OnGetLegendText(ITChartEvents_OnGetLegendTextEventHandler handler)
         {
             lock (this)
             {
@@ -431,7 +431,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate != null && iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate != null && iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -453,7 +453,7 @@ namespace TeeChart
         /// remove_OnDatabaseRecord call, or the last-helper release in any remove_ method, is what
         /// takes it out.
         /// </summary>
-        public void add_OnDatabaseRecord(ITChartEvents_OnDatabaseRecordEventHandler a)
+        public void add_OnDatabaseRecord(ITChartEvents_OnDatabaseRecordEventHandler handler)
         {
             lock (this)
             {
@@ -465,7 +465,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate = a;
+                iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -475,7 +475,7 @@ namespace TeeChart
         /// OnDatabaseRecord and for OnTimer sits in two helpers, and this call removes only the one
         /// whose OnDatabaseRecord slot holds it.
         /// </summary>
-        public void remove_OnDatabaseRecord(ITChartEvents_OnDatabaseRecordEventHandler a)
+        public void remove_OnDatabaseRecord(ITChartEvents_OnDatabaseRecordEventHandler handler)
         {
             lock (this)
             {
@@ -485,7 +485,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate != null && iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate != null && iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -506,7 +506,7 @@ namespace TeeChart
         /// Registers an OnTimer handler. Since each subscription is its own connection, a handler
         /// attached to several event kinds holds several cookies on the chart object.
         /// </summary>
-        public void add_OnTimer(ITChartEvents_OnTimerEventHandler a)
+        public void add_OnTimer(ITChartEvents_OnTimerEventHandler handler)
         {
             lock (this)
             {
@@ -518,7 +518,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnTimerDelegate = a;
+                iTChartEvents_SinkHelper.m_OnTimerDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -527,7 +527,7 @@ namespace TeeChart
         /// Removes one OnTimer subscription. Removal leaves the other helpers in their relative
         /// order, so later removals still find the earliest remaining match first.
         /// </summary>
-        public void remove_OnTimer(ITChartEvents_OnTimerEventHandler a)
+        public void remove_OnTimer(ITChartEvents_OnTimerEventHandler handler)
         {
             lock (this)
             {
@@ -537,7 +537,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnTimerDelegate != null && iTChartEvents_SinkHelper.m_OnTimerDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnTimerDelegate != null && iTChartEvents_SinkHelper.m_OnTimerDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -558,7 +558,7 @@ namespace TeeChart
         /// Registers an OnGetSeriesMark handler. Subscriptions accumulate with no limit or
         /// duplicate check, and each one keeps its connection until a matching removal.
         /// </summary>
-        public void add_OnGetSeriesMark(ITChartEvents_OnGetSeriesMarkEventHandler a)
+        public void add_OnGetSeriesMark(ITChartEvents_OnGetSeriesMarkEventHandler handler)
         {
             lock (this)
             {
@@ -570,7 +570,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate = a;
+                iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -579,7 +579,7 @@ namespace TeeChart
         /// Removes one OnGetSeriesMark subscription. When the list is already null, for example
         /// after every handler was removed, the call returns at once.
         /// </summary>
-        public void remove_OnGetSeriesMark(ITChartEvents_OnGetSeriesMarkEventHandler a)
+        public void remove_OnGetSeriesMark(ITChartEvents_OnGetSeriesMarkEventHandler handler)
         {
             lock (this)
             {
@@ -589,7 +589,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -611,7 +611,7 @@ namespace TeeChart
         /// test, so a provider that released its connection point on a last removal reconnects here
         /// on the next subscription of any kind.
         /// </summary>
-        public void add_OnGetSeriesPointerStyle(ITChartEvents_OnGetSeriesPointerStyleEventHandler a)
+        public void add_OnGetSeriesPointerStyle(ITChartEvents_OnGetSeriesPointerStyleEventHandler handler)
         {
             lock (this)
             {
@@ -623,7 +623,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate = a;
+                iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -633,7 +633,7 @@ namespace TeeChart
         /// equality needs the same invocation list in the same order, so passing only one part of a
         /// combined handler matches nothing.
         /// </summary>
-        public void remove_OnGetSeriesPointerStyle(ITChartEvents_OnGetSeriesPointerStyleEventHandler a)
+        public void remove_OnGetSeriesPointerStyle(ITChartEvents_OnGetSeriesPointerStyleEventHandler handler)
         {
             lock (this)
             {
@@ -643,7 +643,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -665,7 +665,7 @@ namespace TeeChart
         /// Advise and never changed again here, so the value later given to Unadvise is the one
         /// this Advise returned.
         /// </summary>
-        public void add_OnGetSeriesContourLevel(ITChartEvents_OnGetSeriesContourLevelEventHandler a)
+        public void add_OnGetSeriesContourLevel(ITChartEvents_OnGetSeriesContourLevelEventHandler handler)
         {
             lock (this)
             {
@@ -677,7 +677,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate = a;
+                iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -688,7 +688,7 @@ namespace TeeChart
         /// releases the connection point and nulls the list. A repeated call then finds the list
         /// null and does nothing.
         /// </summary>
-        public void remove_OnGetSeriesContourLevel(ITChartEvents_OnGetSeriesContourLevelEventHandler a)
+        public void remove_OnGetSeriesContourLevel(ITChartEvents_OnGetSeriesContourLevelEventHandler handler)
         {
             lock (this)
             {
@@ -698,7 +698,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -719,7 +719,7 @@ namespace TeeChart
         /// Registers an OnBeforeDrawChart handler, sharing the one connection point with every
         /// other event kind this provider serves.
         /// </summary>
-        public void add_OnBeforeDrawChart(ITChartEvents_OnBeforeDrawChartEventHandler a)
+        public void add_OnBeforeDrawChart(ITChartEvents_OnBeforeDrawChartEventHandler handler)
         {
             lock (this)
             {
@@ -731,7 +731,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate = a;
+                iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -740,7 +740,7 @@ namespace TeeChart
         /// Removes one OnBeforeDrawChart subscription. Handlers for other drawing stages, such as
         /// OnSeriesBeforeDrawValues, sit in separate helpers and are not affected.
         /// </summary>
-        public void remove_OnBeforeDrawChart(ITChartEvents_OnBeforeDrawChartEventHandler a)
+        public void remove_OnBeforeDrawChart(ITChartEvents_OnBeforeDrawChartEventHandler handler)
         {
             lock (this)
             {
@@ -750,7 +750,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate != null && iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate != null && iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -771,7 +771,7 @@ namespace TeeChart
         /// Registers an OnSeriesBeforeDrawValues handler. Adding it while the list holds k helpers
         /// leaves k + 1, which is the count a later removal compares against 1.
         /// </summary>
-        public void add_OnSeriesBeforeDrawValues(ITChartEvents_OnSeriesBeforeDrawValuesEventHandler a)
+        public void add_OnSeriesBeforeDrawValues(ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler)
         {
             lock (this)
             {
@@ -783,7 +783,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate = a;
+                iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -792,7 +792,7 @@ namespace TeeChart
         /// Removes one OnSeriesBeforeDrawValues subscription. The connection point survives this
         /// removal whenever any helper of any kind remains in the list.
         /// </summary>
-        public void remove_OnSeriesBeforeDrawValues(ITChartEvents_OnSeriesBeforeDrawValuesEventHandler a)
+        public void remove_OnSeriesBeforeDrawValues(ITChartEvents_OnSeriesBeforeDrawValuesEventHandler handler)
         {
             lock (this)
             {
@@ -802,7 +802,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -824,7 +824,7 @@ namespace TeeChart
         /// subscriptions, so filling this slot cannot overwrite a delegate stored by an earlier
         /// add.
         /// </summary>
-        public void add_OnSeriesAfterDrawValues(ITChartEvents_OnSeriesAfterDrawValuesEventHandler a)
+        public void add_OnSeriesAfterDrawValues(ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler)
         {
             lock (this)
             {
@@ -836,7 +836,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate = a;
+                iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -846,7 +846,7 @@ namespace TeeChart
         /// OnSeriesBeforeDrawValues is not matched, since only the OnSeriesAfterDrawValues slot is
         /// compared.
         /// </summary>
-        public void remove_OnSeriesAfterDrawValues(ITChartEvents_OnSeriesAfterDrawValuesEventHandler a)
+        public void remove_OnSeriesAfterDrawValues(ITChartEvents_OnSeriesAfterDrawValuesEventHandler handler)
         {
             lock (this)
             {
@@ -856,7 +856,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -877,7 +877,7 @@ namespace TeeChart
         /// Registers an OnMarkTipToolGetText handler. The call may come before or after the
         /// provider has connected, because connecting happens here on demand.
         /// </summary>
-        public void add_OnMarkTipToolGetText(ITChartEvents_OnMarkTipToolGetTextEventHandler a)
+        public void add_OnMarkTipToolGetText(ITChartEvents_OnMarkTipToolGetTextEventHandler handler)
         {
             lock (this)
             {
@@ -889,7 +889,7 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate = a;
+                iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
@@ -898,7 +898,7 @@ namespace TeeChart
         /// Removes one OnMarkTipToolGetText subscription. The earliest-added matching helper goes
         /// first, and with no match the loop ends after count steps with nothing changed.
         /// </summary>
-        public void remove_OnMarkTipToolGetText(ITChartEvents_OnMarkTipToolGetTextEventHandler a)
+        public void remove_OnMarkTipToolGetText(ITChartEvents_OnMarkTipToolGetTextEventHandler handler)
         {
             lock (this)
             {
@@ -908,7 +908,7 @@ namespace TeeChart
                     for (int num = 0; num < count; num++)
                     {
                         ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate != null && iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate.Equals(a))
+                        if (iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate != null && iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
@@ -930,7 +930,7 @@ namespace TeeChart
         /// new helper advised on the connection point, its cookie and OnCursorToolChange slot set,
         /// and the helper appended to the shared list.
         /// </summary>
-        public void add_OnCursorToolChange(ITChartEvents_OnCursorToolChangeEventHandler a)
+        public void add_OnCursorToolChange(ITChartEvents_OnCursorToolChangeEventHandler handler)
         {
             lock (this)
             {
@@ -942,9 +942,9 @@ namespace TeeChart
                 int value = 0;
                 this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
                 iTChartEvents_SinkHelper.m_dwCookie = value;
-                // From here the helper's OnCursorToolChange slot holds a, and it is the only
+                // From here the helper's OnCursorToolChange slot holds handler, and it is the only
                 // delegate slot set on this helper.
-                iTChartEvents_SinkHelper.m_OnCursorToolChangeDelegate = a;
+                iTChartEvents_SinkHelper.m_OnCursorToolChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
             }
         }
