@@ -31,22 +31,22 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
                 // Advise registers the helper with the chart object as an event sink and returns a
                 // cookie naming this one connection; value starts at zero only because it is an
                 // out argument. If Advise throws, the helper is never added to the list.
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
+                this.m_ConnectionPoint.Advise(helper, out value);
                 // The cookie stays with the helper because Unadvise in remove_OnScroll needs it to
                 // end exactly this connection.
-                iTChartEvents_SinkHelper.m_dwCookie = value;
+                helper.m_dwCookie = value;
                 // Only the OnScroll slot is filled and the helper's other delegate slots stay
                 // null, which is why each remove_ method tests its own slot for null before
                 // comparing.
-                iTChartEvents_SinkHelper.m_OnScrollDelegate = handler;
+                helper.m_OnScrollDelegate = handler;
                 // The list is the provider's only record of live connections, and a remove_ method
                 // can only unadvise a connection whose helper is found here.
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -71,17 +71,17 @@ namespace TeeChart
                     {
                         // The list holds its elements as object, so each is cast back; every
                         // element the add_ methods append is an ITChartEvents_SinkHelper.
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
                         // Delegate equality compares target and method. So a delegate newly built
                         // from the same method on the same object matches the stored one even
                         // though it is a different instance.
-                        if (iTChartEvents_SinkHelper.m_OnScrollDelegate != null && iTChartEvents_SinkHelper.m_OnScrollDelegate.Equals(handler))
+                        if (helper.m_OnScrollDelegate != null && helper.m_OnScrollDelegate.Equals(handler))
                         {
                             // The helper leaves the list before Unadvise is called, and index num
                             // is still correct here because nothing earlier in this scan was
                             // removed.
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // count <= 1 means the helper just removed was the only one. Example:
                             // with one OnScroll and one OnZoom helper, removing the OnScroll
                             // handler sees count 2 and keeps the connection point; removing the
@@ -123,14 +123,14 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
                 // Each Advise call yields its own cookie, so adding the same handler twice gives
                 // two helpers with different cookies rather than one shared entry.
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnStartDragDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnStartDragDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -147,13 +147,13 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
                         // The null test comes first because in a mixed list most helpers carry
                         // null in this slot, and calling Equals on a null slot would throw.
-                        if (iTChartEvents_SinkHelper.m_OnStartDragDelegate != null && iTChartEvents_SinkHelper.m_OnStartDragDelegate.Equals(handler))
+                        if (helper.m_OnStartDragDelegate != null && helper.m_OnStartDragDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Example: a list holding only this one OnStartDrag helper gives count
                             // 1, so the connection point is released and the now empty list is
                             // discarded.
@@ -183,12 +183,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnUndoZoomDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnUndoZoomDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -207,13 +207,13 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnUndoZoomDelegate != null && iTChartEvents_SinkHelper.m_OnUndoZoomDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnUndoZoomDelegate != null && helper.m_OnUndoZoomDelegate.Equals(handler))
                         {
                             // Removing by index shifts later helpers down one place; the scan does
                             // not go on after this, so no element is skipped.
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -240,12 +240,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnZoomDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnZoomDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -263,13 +263,13 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnZoomDelegate != null && iTChartEvents_SinkHelper.m_OnZoomDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnZoomDelegate != null && helper.m_OnZoomDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             // Unadvise tells the chart object to stop calling this helper, and the
                             // cookie passed is the one Advise returned when this helper was added.
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -295,12 +295,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnAllowScrollDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnAllowScrollDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -318,11 +318,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnAllowScrollDelegate != null && iTChartEvents_SinkHelper.m_OnAllowScrollDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnAllowScrollDelegate != null && helper.m_OnAllowScrollDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Because count covers every event kind, this branch is reached only
                             // by removing the last subscription of all, never merely the last
                             // OnAllowScroll one.
@@ -352,12 +352,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnGetLegendPosDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -374,11 +374,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate != null && iTChartEvents_SinkHelper.m_OnGetLegendPosDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnGetLegendPosDelegate != null && helper.m_OnGetLegendPosDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 // The provider owns this connection point wrapper, and this is
@@ -407,12 +407,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnGetLegendTextDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -430,11 +430,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate != null && iTChartEvents_SinkHelper.m_OnGetLegendTextDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnGetLegendTextDelegate != null && helper.m_OnGetLegendTextDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -461,12 +461,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnDatabaseRecordDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -484,11 +484,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate != null && iTChartEvents_SinkHelper.m_OnDatabaseRecordDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnDatabaseRecordDelegate != null && helper.m_OnDatabaseRecordDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -514,12 +514,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnTimerDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnTimerDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -536,11 +536,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnTimerDelegate != null && iTChartEvents_SinkHelper.m_OnTimerDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnTimerDelegate != null && helper.m_OnTimerDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -566,12 +566,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnGetSeriesMarkDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -588,11 +588,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesMarkDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnGetSeriesMarkDelegate != null && helper.m_OnGetSeriesMarkDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -619,12 +619,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnGetSeriesPointerStyleDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -642,11 +642,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesPointerStyleDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnGetSeriesPointerStyleDelegate != null && helper.m_OnGetSeriesPointerStyleDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -673,12 +673,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnGetSeriesContourLevelDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -697,11 +697,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate != null && iTChartEvents_SinkHelper.m_OnGetSeriesContourLevelDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnGetSeriesContourLevelDelegate != null && helper.m_OnGetSeriesContourLevelDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -727,12 +727,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnBeforeDrawChartDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -749,11 +749,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate != null && iTChartEvents_SinkHelper.m_OnBeforeDrawChartDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnBeforeDrawChartDelegate != null && helper.m_OnBeforeDrawChartDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -779,12 +779,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnSeriesBeforeDrawValuesDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -801,11 +801,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesBeforeDrawValuesDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnSeriesBeforeDrawValuesDelegate != null && helper.m_OnSeriesBeforeDrawValuesDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -832,12 +832,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnSeriesAfterDrawValuesDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -855,11 +855,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate != null && iTChartEvents_SinkHelper.m_OnSeriesAfterDrawValuesDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnSeriesAfterDrawValuesDelegate != null && helper.m_OnSeriesAfterDrawValuesDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -885,12 +885,12 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
-                iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
+                helper.m_OnMarkTipToolGetTextDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -907,11 +907,11 @@ namespace TeeChart
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int num = 0; num < count; num++)
                     {
-                        ITChartEvents_SinkHelper iTChartEvents_SinkHelper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate != null && iTChartEvents_SinkHelper.m_OnMarkTipToolGetTextDelegate.Equals(handler))
+                        ITChartEvents_SinkHelper helper = (ITChartEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+                        if (helper.m_OnMarkTipToolGetTextDelegate != null && helper.m_OnMarkTipToolGetTextDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
-                            this.m_ConnectionPoint.Unadvise(iTChartEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -938,14 +938,14 @@ namespace TeeChart
                 {
                     this.Init();
                 }
-                ITChartEvents_SinkHelper iTChartEvents_SinkHelper = new ITChartEvents_SinkHelper();
+                ITChartEvents_SinkHelper helper = new ITChartEvents_SinkHelper();
                 int value = 0;
-                this.m_ConnectionPoint.Advise(iTChartEvents_SinkHelper, out value);
-                iTChartEvents_SinkHelper.m_dwCookie = value;
+                this.m_ConnectionPoint.Advise(helper, out value);
+                helper.m_dwCookie = value;
                 // From here the helper's OnCursorToolChange slot holds handler, and it is the only
                 // delegate slot set on this helper.
-                iTChartEvents_SinkHelper.m_OnCursorToolChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(iTChartEvents_SinkHelper);
+                helper.m_OnCursorToolChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
     }
