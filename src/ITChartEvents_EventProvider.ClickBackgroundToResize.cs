@@ -36,7 +36,7 @@ namespace TeeChart
 				// remove in that state does nothing.
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					// Many collections throw when an enumerator moves on after the collection has
 					// changed; the return after a match means this enumerator is never advanced
@@ -61,13 +61,13 @@ namespace TeeChart
 							// registered, and it identifies exactly this sink on the connection
 							// point.
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
+							count = m_aEventSinkHelpers.Count;
 							// Count cannot go below zero, so this branch runs exactly when the
 							// helper just removed was the last one of any event kind. Example:
 							// with one OnClickBackground helper and one OnResize helper, removing
 							// the background handler leaves a count of 1, and the connection point
 							// stays in use.
-							if (celt <= 0)
+							if (count <= 0)
 							{
 								// Drops this wrapper's reference to the COM connection point; the
 								// field is cleared next so nothing in this class touches the
@@ -155,7 +155,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -168,8 +168,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -232,7 +232,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -242,8 +242,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -305,7 +305,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -315,11 +315,11 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							// celt is the number of helpers left after this removal. For example,
+							// count is the number of helpers left after this removal. For example,
 							// 3 helpers before the call leave 2 here, so the connection point is
 							// kept.
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -381,7 +381,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -391,8 +391,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -453,7 +453,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -463,8 +463,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -524,7 +524,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -534,8 +534,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -594,7 +594,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -604,8 +604,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -664,7 +664,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -674,8 +674,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -735,7 +735,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -745,8 +745,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -805,7 +805,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -815,8 +815,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -875,7 +875,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -885,8 +885,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -946,7 +946,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -956,8 +956,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -1017,7 +1017,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -1027,8 +1027,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -1087,7 +1087,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -1097,8 +1097,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -1157,7 +1157,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -1167,8 +1167,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
@@ -1228,7 +1228,7 @@ namespace TeeChart
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int celt;
+					int count;
 					ITChartEvents_SinkHelper helper;
 					System.Collections.IEnumerator enumerator = m_aEventSinkHelpers.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -1238,8 +1238,8 @@ namespace TeeChart
 						{
 							m_aEventSinkHelpers.Remove(helper);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							celt = m_aEventSinkHelpers.Count;
-							if (celt <= 0)
+							count = m_aEventSinkHelpers.Count;
+							if (count <= 0)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
