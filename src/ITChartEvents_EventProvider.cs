@@ -16,7 +16,7 @@ namespace TeeChart
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // Interface id of the outgoing event interface the chart exposes; FindConnectionPoint
             // needs it to pick the right connection point from the container.
-            System.Guid eventsId = new System.Guid(new byte[] { 50, 30, 220, 152, 85, 49, 9, 70, 163, 27, 157, 181, 211, 188, 10, 132 });
+            System.Guid eventsId = new System.Guid("98DC1E32-3155-4609-A31B-9DB5D3BC0A84");
             // FindConnectionPoint returns the connection point through an out argument; if the
             // container does not support this interface the call raises an interop exception and
             // no fields change.

@@ -16,7 +16,7 @@ namespace TeeChart
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmpGuid = new System.Guid(new byte[] { 56, 203, 128, 154, 140, 99, 221, 78, 183, 78, 37, 27, 175, 180, 199, 230 });
+            System.Guid tmpGuid = new System.Guid("9A80CB38-638C-4EDD-B74E-251BAFB4C7E6");
 
             // Connection points are searched by interface id. If the container does not support
             // this interface, no connection point is returned.
